@@ -1,0 +1,6 @@
+namespace TendersCall.Data
+{
+    public class ItemClass
+    {
+    }
+}
