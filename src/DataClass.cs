@@ -44,8 +44,7 @@ namespace TendersCall.Data
 
             XmlNodeReader xnr = new XmlNodeReader(xd.DocumentElement);
             var xs = new XmlSerializer(typeof(DataClass));
-            var f = xs.Deserialize(xnr);
-            return f as DataClass;
+            return xs.Deserialize(xnr) as DataClass;
 
 
 
